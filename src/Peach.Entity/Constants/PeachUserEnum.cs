@@ -1,0 +1,8 @@
+namespace Peach.Entity.Constants
+{
+    public enum PeachRoleType
+    {
+        Admin,
+        Staff
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peach.Entity.Data
+{
+    public class BranchClientData
+    {
+        public bool HasInventory { get; set; }
+    }
+}
