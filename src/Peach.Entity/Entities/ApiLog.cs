@@ -20,7 +20,7 @@ namespace Peach.Entity
         public string ReferValue { get; set; }
 
         /// <summary>
-        /// Request을 Apply한 Service에서 Error Occured하였을 때
+        /// Request를 Apply한 Service에서 Error가 발생하였을 때
         /// </summary>
         public bool? Error { get; set; }
 

@@ -6,7 +6,7 @@ namespace Peach.Entity
 {
     /// <summary>
     /// <see cref="long"/> <see cref="Id"/>를 가지는 Auditable Entity
-    /// System ID와 Created, Updated에 대한 UserId 기록을 합
+    /// System ID와 Created, Updated에 대한 UserId 기록을 합니다
     /// </summary>
     public class AuditableEntity : ILongIdEntity, IAuditableEntity
     {

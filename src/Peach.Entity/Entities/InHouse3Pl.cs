@@ -38,7 +38,7 @@ namespace Peach.Entity
         public decimal? BoxHeightDue { get; set; }
 
         /// <summary>
-        /// Volume Weight 계산 시 Applied Rate is used
+        /// Volume Weight 계산 시 적용되는 Rate
         /// 예를 들어 200이면 Volume / 200이 Volume Weight이다
         /// </summary>
         [Column(TypeName = "money")]
